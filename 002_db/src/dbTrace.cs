@@ -145,11 +145,11 @@ namespace db
 			}
 		}
 		
-		public System.Data.Linq.Table<ActivateBaseInfo> ActivateBaseInfo
+		public System.Data.Linq.Table<ActivatedHistory> ActivateBaseInfo
 		{
 			get
 			{
-				return this.GetTable<ActivateBaseInfo>();
+				return this.GetTable<ActivatedHistory>();
 			}
 		}
 	}
