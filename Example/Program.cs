@@ -21,11 +21,11 @@ namespace Example
 			string[] codes = args.Length > 1 ? args.Skip(1).ToArray() : new[] { "C1", "C2" };
 			string batchNumber = "B-" + order;
 			string constr = ConfigurationManager.ConnectionStrings["constr"].ConnectionString;
-			bool created = File.Exists((string)new DbConnectionStringBuilder { ConnectionString = constr }["Data Source"]);
+			bool exists = File.Exists((string)new DbConnectionStringBuilder { ConnectionString = constr }["Data Source"]);
 			using (var connection = new SqlServerStandIn(constr))
 			{
 				connection.Open();
-				if (!created)
+				if (!exists)
 				{
 					DbCommand command = connection.CreateCommand();
 					command.CommandText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Trace.sql"));
