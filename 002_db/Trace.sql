@@ -1,6 +1,6 @@
 -- The schema of the Trace database: one table for each table that 002_db/src maps.
 CREATE TABLE [Authentication] (
-	[authId] INTEGER PRIMARY KEY,
+	[authId] INTEGER PRIMARY KEY AUTOINCREMENT,
 	[userId] Int,
 	[modularId] Int,
 	[creater] Int,
@@ -11,7 +11,7 @@ CREATE TABLE [Authentication] (
 );
 
 CREATE TABLE [BrandInfo] (
-	[brandId] INTEGER PRIMARY KEY,
+	[brandId] INTEGER PRIMARY KEY AUTOINCREMENT,
 	[brandName] NVarChar(50),
 	[creater] Int,
 	[createDate] DateTime,
@@ -21,7 +21,7 @@ CREATE TABLE [BrandInfo] (
 );
 
 CREATE TABLE [Goods] (
-	[goodId] INTEGER PRIMARY KEY,
+	[goodId] INTEGER PRIMARY KEY AUTOINCREMENT,
 	[goodcode] NVarChar(50) NOT NULL,
 	[goodname] NVarChar(50) NOT NULL,
 	[brandId] Int,
@@ -37,7 +37,7 @@ CREATE TABLE [Goods] (
 );
 
 CREATE TABLE [UnitInfo] (
-	[unitID] INTEGER PRIMARY KEY,
+	[unitID] INTEGER PRIMARY KEY AUTOINCREMENT,
 	[unitCode] NVarChar(50) NOT NULL,
 	[unitName] NVarChar(50) NOT NULL,
 	[unitValue] Int,
@@ -49,7 +49,7 @@ CREATE TABLE [UnitInfo] (
 );
 
 CREATE TABLE [QRCode_BatchDown] (
-	[batchId] INTEGER PRIMARY KEY,
+	[batchId] INTEGER PRIMARY KEY AUTOINCREMENT,
 	[batchNumber] NVarChar(50),
 	[goodId] Int,
 	[qty] Int,
@@ -62,7 +62,7 @@ CREATE TABLE [QRCode_BatchDown] (
 );
 
 CREATE TABLE [ModularInfo] (
-	[modularId] INTEGER PRIMARY KEY,
+	[modularId] INTEGER PRIMARY KEY AUTOINCREMENT,
 	[modularName] NVarChar(50),
 	[url] NVarChar(50),
 	[creater] Int,
@@ -73,7 +73,7 @@ CREATE TABLE [ModularInfo] (
 );
 
 CREATE TABLE [UserInfo] (
-	[userId] INTEGER PRIMARY KEY,
+	[userId] INTEGER PRIMARY KEY AUTOINCREMENT,
 	[userName] NVarChar(50),
 	[userAccount] NVarChar(50),
 	[userPwd] NVarChar(50),
@@ -85,7 +85,7 @@ CREATE TABLE [UserInfo] (
 );
 
 CREATE TABLE [TaskList] (
-	[Id] INTEGER PRIMARY KEY,
+	[Id] INTEGER PRIMARY KEY AUTOINCREMENT,
 	[taskId] Int,
 	[goodcode] NVarChar(50),
 	[creater] Int,
@@ -96,7 +96,7 @@ CREATE TABLE [TaskList] (
 );
 
 CREATE TABLE [QRCode] (
-	[qrCodeId] INTEGER PRIMARY KEY,
+	[qrCodeId] INTEGER PRIMARY KEY AUTOINCREMENT,
 	[taskId] Int,
 	[productCompany] NVarChar(50),
 	[goodOwner] NVarChar(50),
@@ -116,7 +116,7 @@ CREATE TABLE [QRCode] (
 );
 
 CREATE TABLE [StatisticsInfo] (
-	[statisticId] INTEGER PRIMARY KEY,
+	[statisticId] INTEGER PRIMARY KEY AUTOINCREMENT,
 	[goodId] Int,
 	[orderNumber] NVarChar(50) NOT NULL,
 	[batchNumber] NVarChar(50) NOT NULL,
@@ -134,7 +134,7 @@ CREATE TABLE [StatisticsInfo] (
 );
 
 CREATE TABLE [StatisticsInfo_Detail] (
-	[StatisticsInfo_DetailId] INTEGER PRIMARY KEY,
+	[StatisticsInfo_DetailId] INTEGER PRIMARY KEY AUTOINCREMENT,
 	[statisticId] Int NOT NULL,
 	[activateQty] Int,
 	[scanQty] Int,

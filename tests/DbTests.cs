@@ -142,6 +142,12 @@ namespace Tests
 				var statistic = context.StatisticsInfo.Single(s => s.orderNumber == "O1");
 				var detail = context.StatisticsInfo_Detail.Single(d => d.statisticId == statistic.statisticId);
 				Assert.Equal(new int?[] { 2, 2, 1 }, new[] { statistic.planQty, detail.scanQty, detail.activateQty });
+				context.StatisticsInfo.DeleteOnSubmit(statistic);
+				context.SubmitChanges();
+				var next = new StatisticsInfo { orderNumber = "O2", batchNumber = "B2" };
+				context.StatisticsInfo.InsertOnSubmit(next);
+				context.SubmitChanges();
+				Assert.Empty(context.StatisticsInfo_Detail.Where(d => d.statisticId == next.statisticId));
 			}
 		}
 
