@@ -32,10 +32,10 @@ namespace Example
 					command.ExecuteNonQuery();
 				}
 
-				// 1. Settings
+				// Settings
 				Console.WriteLine("Settings: Config.appkey={0}, UserInfo.appkey={1}, Userid={2}", Config.appkey, Model.UserInfo.appkey, Model.UserInfo.Userid);
 
-				// 2. Users and 3. goods, written in one context and read in another
+				// Users and goods, written in one context and read in another
 				int userId, goodId;
 				using (var context = new TraceDataContext(connection))
 				{
@@ -61,7 +61,7 @@ namespace Example
 					Console.WriteLine("Goods {0} {1}: brand {2}, unit {3}, created by {4}", goods.goodcode, goods.goodname, goods.BrandInfo.brandName, goods.UnitInfo.unitName, goods.UserInfo.userAccount);
 				}
 
-				// 4. Batch download and task, 5. QR codes, 6. statistics
+				// Batch download and task, QR codes, statistics
 				using (var context = new TraceDataContext(connection))
 				{
 					var goods = context.Goods.Single(g => g.goodId == goodId);
@@ -107,7 +107,7 @@ namespace Example
 					}
 				}
 
-				// 7. Activation: one ActivatedHistory row and one ActivatedQRCode row per code
+				// Activation: one ActivatedHistory row and one ActivatedQRCode row per code
 				var info = new ActivateInfo { OrderNumber = order, BatchNumber = batchNumber, OrderQty = codes.Length.ToString(), QualityInfo = "passed", LabelLength = codes.Length,
 					SubmitTime = Seconds(DateTime.Now).Value, ActivateType = (int)myEnum.ActivateType.array, ActivateDirection = (int)myEnum.ActivateDirection.activate,
 					userId = Model.UserInfo.Userid, submitCode = Guid.NewGuid().ToString("N"), line = "L1",
@@ -116,7 +116,7 @@ namespace Example
 				{
 					Guid id = Guid.NewGuid();
 					context.ExecuteCommand("INSERT INTO ActivatedHistory (ID, OrderNumber, BatchNumber, OrderQty, QualityInfo, LabelLength, SubmitTime, ActivateType, ActivateDirection, UserID, SubmitCode, Line, Status, Retry, CreateDate) VALUES ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8}, {9}, {10}, {11}, {12}, {13}, {14})",
-						id, info.OrderNumber, info.BatchNumber, info.OrderQty, info.QualityInfo, info.LabelLength, (double)info.SubmitTime, info.ActivateType, info.ActivateDirection, info.userId, info.submitCode, info.line, (int)myEnum.status.success, 0, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+						id, info.OrderNumber, info.BatchNumber, info.OrderQty, info.QualityInfo, info.LabelLength, info.SubmitTime, info.ActivateType, info.ActivateDirection, info.userId, info.submitCode, info.line, (int)myEnum.status.success, 0, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
 					foreach (var code in info.Data)
 					{
 						context.ExecuteCommand("INSERT INTO ActivatedQRCode (CodeSN, CodeStr, BaseInfoID) VALUES ({0}, {1}, {2})", code.CodeSN, code.CodeStr, id);
